@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Physics : MonoBehaviour {
+	public float thrust = 100, speed = 50, turning = 50;
 	void Update() {
 		if (Input.GetKey(KeyCode.PageUp)) {
 			rigidbody.AddForce (transform.up*thrust*Time.deltaTime);
